@@ -24,15 +24,15 @@ public class NativeShare : MonoBehaviour
         // #DisasterWillStrike :)", two newlines, then the store link.
         string preText = ClassLocalizeTextShare.GetText("Check out funny game") + " #DisasterWillStrike :)";
         preText += "\n\n" + "https://play.google.com/store/apps/details?id=com.renvivan.dws";
-        AndroidJavaClass intentClass = new AndroidJavaClass("android.content.Intent");
-        AndroidJavaObject intentObject = new AndroidJavaObject("android.content.Intent");
-        intentObject.Call<AndroidJavaObject>("setAction", intentClass.GetStatic<string>("ACTION_SEND"));
-        intentObject.Call<AndroidJavaObject>("setType", "text/plain");
-        intentObject.Call<AndroidJavaObject>("putExtra", intentClass.GetStatic<string>("EXTRA_SUBJECT"), "Disaster Will Strike! :)");
-        intentObject.Call<AndroidJavaObject>("putExtra", intentClass.GetStatic<string>("EXTRA_TEXT"), preText);
+        using AndroidJavaClass intentClass = new AndroidJavaClass("android.content.Intent");
+        using AndroidJavaObject intentObject = new AndroidJavaObject("android.content.Intent");
+        intentObject.Call<AndroidJavaObject>("setAction", intentClass.GetStatic<string>("ACTION_SEND")).Dispose();
+        intentObject.Call<AndroidJavaObject>("setType", "text/plain").Dispose();
+        intentObject.Call<AndroidJavaObject>("putExtra", intentClass.GetStatic<string>("EXTRA_SUBJECT"), "Disaster Will Strike! :)").Dispose();
+        intentObject.Call<AndroidJavaObject>("putExtra", intentClass.GetStatic<string>("EXTRA_TEXT"), preText).Dispose();
 
-        AndroidJavaClass unity = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-        AndroidJavaObject currentActivity = unity.GetStatic<AndroidJavaObject>("currentActivity");
+        using AndroidJavaClass unity = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+        using AndroidJavaObject currentActivity = unity.GetStatic<AndroidJavaObject>("currentActivity");
 
         // Starts the intent directly with no chooser, so Android's own handling of ACTION_SEND
         // decides which share targets appear.

@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine and the Android device that src/ runs on: only the members that
 // src/ uses. Java objects keep the calls made on them instead of reaching a device.
+using System;
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -18,7 +19,7 @@ namespace UnityEngine
         public static SystemLanguage systemLanguage { get; set; } = SystemLanguage.Unknown;
     }
 
-    public class AndroidJavaObject
+    public class AndroidJavaObject : IDisposable
     {
         static readonly Dictionary<string, object> statics = new Dictionary<string, object>
         {
@@ -54,6 +55,9 @@ namespace UnityEngine
         {
             return (T)statics[className + "." + fieldName];
         }
+
+        /// <summary>Holds no native reference here, so there is nothing to release.</summary>
+        public void Dispose() { }
     }
 
     public class AndroidJavaClass : AndroidJavaObject
